@@ -1,0 +1,99 @@
+namespace AutoMate.Messages.WCF
+{
+    using System;
+    using System.Runtime.Serialization;
+    using AutoMate.Constructs.v11;
+
+    /// <summary>
+    /// Identifies the target task by TaskID alongside AgentID, WorkflowID and ServerID. Only
+    /// messages built here start these IDs as empty strings. In received ones, absent IDs are null.
+    /// </summary>
+    [DataContract]
+    public class ModifyTaskPropertiesRequestMessage : MessageBase
+    {
+        #region PROPERTIES
+
+        [DataMember]
+        public TaskPropertiesConstruct TaskProperties
+        {
+            get { return m_TaskProperties; }
+            set { m_TaskProperties = value; }
+        }
+
+        [DataMember]
+        public ActionType Action
+        {
+            get { return m_Action; }
+            set { m_Action = value; }
+        }
+
+        [DataMember]
+        public string TaskID
+        {
+            get { return m_TaskID; }
+            set { m_TaskID = value; }
+        }
+
+        [DataMember]
+        public string AgentID
+        {
+            get { return m_AgentID; }
+            set { m_AgentID = value; }
+        }
+
+        [DataMember]
+        public string WorkflowID
+        {
+            get { return m_WorkflowID; }
+            set { m_WorkflowID = value; }
+        }
+
+        [DataMember]
+        public string ServerID
+        {
+            get { return m_ServerID; }
+            set { m_ServerID = value; }
+        }
+
+        /// <summary>
+        /// This property has no [DataMember], so it is never serialized. The receiver always reads
+        /// false.
+        /// </summary>
+        public bool UnsecureCredentials
+        {
+            get;
+            set;
+        }
+        #endregion
+
+        #region CONSTRUCTORS
+
+        public ModifyTaskPropertiesRequestMessage()
+        {
+            Init();
+        }
+
+        #endregion
+
+        #region METHODS
+
+        private void Init()
+        {
+        }
+
+        #endregion
+
+        #region MEMBERS
+
+        private ActionType m_Action = ActionType.Insert;
+        /// <summary>
+        /// Init creates no construct here, so TaskProperties is null until it is assigned.
+        /// </summary>
+        private TaskPropertiesConstruct m_TaskProperties = null;
+        private string m_TaskID = String.Empty;
+        private string m_AgentID = String.Empty;
+        private string m_WorkflowID = String.Empty;
+        private string m_ServerID = String.Empty;
+        #endregion
+    }
+}

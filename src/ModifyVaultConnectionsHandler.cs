@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using AutoMate.Utilities.v11;
+using AutoMate.Constructs.v11;
+using System.Runtime.Serialization;
+using System.Collections;
+
+namespace AutoMate.Messages.WCF
+{
+    /// <summary>
+    /// Message for requesting the contents of the audit recycle bin
+    /// </summary>
+    [DataContract()]
+    public class GetRecycleBinContentsResponseMessage : ResponseMessageBase
+    {
+        public GetRecycleBinContentsResponseMessage()
+        {
+            Init();
+        }
+
+        private void Init()
+        {
+            // The serializer skips constructors, so this empty list exists only on locally built
+            // replies; a received reply holds what the sender put on the wire, including null.
+            m_Contents = new List<SnapshotInfoConstruct>();
+        }
+
+        private List<SnapshotInfoConstruct> m_Contents = null;
+        [DataMember()]
+        public List<SnapshotInfoConstruct> Contents
+        {
+            get { return m_Contents; }
+            set { m_Contents = value; }
+        }
+    }
+
+    /// <summary>
+    /// Message for requesting vault connection modifications
+    /// </summary>
+    [DataContract()]
+    public class ModifyVaultConnectionsResponseMessage : ResponseMessageBase
+    {
+        public ModifyVaultConnectionsResponseMessage()
+        {
+            Init();
+        }
+
+        private void Init()
+        {
+            // ArrayList elements go on the wire as object, so each element's runtime type must be
+            // known to the serializer.
+            m_VaultConnection = new ArrayList();
+        }
+
+        private ArrayList m_VaultConnection;
+        [DataMember()]
+        public ArrayList VaultConnections
+        {
+            get
+            {
+                return m_VaultConnection;
+            }
+            set
+            {
+                m_VaultConnection = value;
+            }
+        }
+
+        /// <summary>
+        /// Add is sent when the action is never set.
+        /// </summary>
+        private ActionType m_Action = ActionType.Add;
+        [DataMember()]
+        public ActionType Action
+        {
+            get { return m_Action; }
+            set { m_Action = value; }
+        }
+    }
+}
