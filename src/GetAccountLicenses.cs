@@ -1,5 +1,4 @@
 using System.Collections;
-using System.Ext;
 using System.Runtime.Serialization;
 
 using AutoMate.Constructs.v11.Licensing;

@@ -1,4 +1,3 @@
-using System.Ext;
 using System.Linq;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Ext;
 using System.Runtime.Serialization;
 
 namespace AutoMate.Messages.WCF

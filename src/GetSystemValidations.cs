@@ -1,4 +1,3 @@
-using System.Ext;
 using System.Runtime.Serialization;
 
 using AutoMate.Constructs.v11.Licensing;

@@ -1,4 +1,3 @@
-using System.Ext;
 using System.Runtime.Serialization;
 
 namespace AutoMate.Messages.WCF

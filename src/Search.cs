@@ -1,7 +1,6 @@
 using System;
 using AutoMate.Constructs.v11;
 using System.Collections.Generic;
-using System.Ext;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization;

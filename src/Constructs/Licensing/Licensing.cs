@@ -1,0 +1,72 @@
+using System.Runtime.Serialization;
+
+namespace AutoMate.Constructs.v11.Licensing
+{
+    /// <summary>
+    /// Result from the licensing provider; None is another name for NONE, the same value on the
+    /// wire
+    /// </summary>
+    public enum LicensingRequestResult
+    {
+        NONE,
+        None = NONE
+    }
+
+    /// <summary>
+    /// Result of an activation or deactivation; None is another name for NONE, the same value on
+    /// the wire
+    /// </summary>
+    public enum ActivationResult
+    {
+        NONE,
+        None = NONE
+    }
+
+    /// <summary>
+    /// Info about a license key
+    /// </summary>
+    [DataContract]
+    public class LicenseKeyInfo
+    {
+    }
+
+    /// <summary>
+    /// Info about a license activation
+    /// </summary>
+    [DataContract]
+    public class LicenseActivationInfo
+    {
+    }
+
+    /// <summary>
+    /// A license of an account
+    /// </summary>
+    [DataContract]
+    public class LicenseConstruct
+    {
+    }
+
+    /// <summary>
+    /// Validation of a machine's license
+    /// </summary>
+    [DataContract]
+    public class MainLicenseValidation
+    {
+    }
+
+    /// <summary>
+    /// Info about a machine asking for licensing
+    /// </summary>
+    [DataContract]
+    public class MachineInfo
+    {
+    }
+
+    /// <summary>
+    /// Registration of a new licensing user
+    /// </summary>
+    [DataContract]
+    public class RegistrationConstruct
+    {
+    }
+}
