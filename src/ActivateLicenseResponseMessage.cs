@@ -10,9 +10,9 @@ namespace AutoMate.Messages.WCF
     public class ActivateLicenseResponseMessage : ResponseMessageBase
     {
         /// <summary>
-        /// Both results start at None; a reply that sets neither reports None for both.
+        /// Both results start at NONE; a reply that sets neither reports NONE for both.
         /// </summary>
-        private LicensingRequestResult m_LicensingResult = LicensingRequestResult.None;
+        private LicensingRequestResult m_LicensingResult = LicensingRequestResult.NONE;
         /// <summary>
         /// Result from the licensing provider
         /// </summary>
@@ -33,7 +33,7 @@ namespace AutoMate.Messages.WCF
         /// Kept apart from LicensingResult, so the provider outcome and the activation outcome can
         /// differ in one reply.
         /// </summary>
-        private ActivationResult m_ActivationResult = ActivationResult.None;
+        private ActivationResult m_ActivationResult = ActivationResult.NONE;
         /// <summary>
         /// Result of activation attempt
         /// </summary>

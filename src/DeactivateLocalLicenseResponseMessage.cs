@@ -14,7 +14,7 @@ namespace AutoMate.Messages.WCF
         /// Provider result and deactivation result are separate, so one reply can carry a different
         /// outcome in each.
         /// </summary>
-        private LicensingRequestResult m_LicensingResult = LicensingRequestResult.None;
+        private LicensingRequestResult m_LicensingResult = LicensingRequestResult.NONE;
         /// <summary>
         /// Result from the licensing provider
         /// </summary>
@@ -32,10 +32,10 @@ namespace AutoMate.Messages.WCF
         }
 
         /// <summary>
-        /// Reuses the ActivationResult enum for the deactivation outcome and starts at None, as
+        /// Reuses the ActivationResult enum for the deactivation outcome and starts at NONE, as
         /// LicensingResult does.
         /// </summary>
-        private ActivationResult m_DeactivationResult = ActivationResult.None;
+        private ActivationResult m_DeactivationResult = ActivationResult.NONE;
         /// <summary>
         /// Result of deactivation attempt
         /// </summary>

@@ -45,7 +45,7 @@ namespace AutoMate.Messages.Tests
         {
             Assert.Equal("L-1", RoundTrip(new ActivateLicenseRequestMessage { LicenseID = "L-1" }).LicenseID);
             ActivateLicenseResponseMessage activated = RoundTrip(new ActivateLicenseResponseMessage());
-            Assert.Equal((LicensingRequestResult.None, ActivationResult.None),
+            Assert.Equal((LicensingRequestResult.NONE, ActivationResult.NONE),
                 (activated.LicensingResult, activated.ActivationResult));
 
             RemoteActivateLicenseRequestMessage remote = RoundTrip(new RemoteActivateLicenseRequestMessage
@@ -88,7 +88,7 @@ namespace AutoMate.Messages.Tests
             {
                 DeactivationVerificationCode = "VC-42"
             });
-            Assert.Equal(("VC-42", ActivationResult.None), (local.DeactivationVerificationCode, local.DeactivationResult));
+            Assert.Equal(("VC-42", ActivationResult.NONE), (local.DeactivationVerificationCode, local.DeactivationResult));
         }
 
         [Fact]

@@ -53,15 +53,6 @@ namespace AutoMate.Messages.Tests
         }
 
         [Fact]
-        public void NoneAndNONEAreOneValue()
-        {
-            ActivateLicenseResponseMessage spelledNone = new ActivateLicenseResponseMessage();
-            DeactivateLicenseResponseMessage spelledNONE = new DeactivateLicenseResponseMessage();
-            Assert.Equal(spelledNONE.LicensingResult, spelledNone.LicensingResult);
-            Assert.Equal(spelledNONE.ActivationResult, spelledNone.ActivationResult);
-        }
-
-        [Fact]
         public void NewMessageWithUnsetEnumMembersCanBeSent()
         {
             Assert.Equal(ConstructType.Undefined, RoundTrip(new GetFolderContentsRequestMessage()).ConstructType);

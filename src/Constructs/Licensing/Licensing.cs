@@ -3,23 +3,19 @@ using System.Runtime.Serialization;
 namespace AutoMate.Constructs.v11.Licensing
 {
     /// <summary>
-    /// Result from the licensing provider; None is another name for NONE, the same value on the
-    /// wire
+    /// Result from the licensing provider
     /// </summary>
     public enum LicensingRequestResult
     {
-        NONE,
-        None = NONE
+        NONE
     }
 
     /// <summary>
-    /// Result of an activation or deactivation; None is another name for NONE, the same value on
-    /// the wire
+    /// Result of an activation or deactivation
     /// </summary>
     public enum ActivationResult
     {
-        NONE,
-        None = NONE
+        NONE
     }
 
     /// <summary>
