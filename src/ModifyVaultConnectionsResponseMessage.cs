@@ -22,20 +22,20 @@ namespace AutoMate.Messages.WCF
         {
             // ArrayList elements go on the wire as object, so each element's runtime type must be
             // known to the serializer.
-            m_VaultConnection = new ArrayList();
+            m_VaultConnections = new ArrayList();
         }
 
-        private ArrayList m_VaultConnection;
+        private ArrayList m_VaultConnections;
         [DataMember()]
         public ArrayList VaultConnections
         {
             get
             {
-                return m_VaultConnection;
+                return m_VaultConnections;
             }
             set
             {
-                m_VaultConnection = value;
+                m_VaultConnections = value;
             }
         }
 
